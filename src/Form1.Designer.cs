@@ -165,7 +165,6 @@ namespace KuldiHTML
             // 
             txtLeiras.AcceptsReturn = true;
             txtLeiras.AutoCompleteCustomSource.AddRange(new string[] { "erő", "IQ", "ügyesség", "egészség", "mágia", "gyorsaság", "sebződés", "tárgyhasználat", "tárgybemutatás", "kudarc" });
-            txtLeiras.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             txtLeiras.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
             txtLeiras.CausesValidation = false;
             txtLeiras.Font = new System.Drawing.Font("Courier New", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
