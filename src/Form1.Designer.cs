@@ -252,6 +252,7 @@ namespace KuldiHTML
             // 
             txtEloKuldi.Font = new System.Drawing.Font("Courier New", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
             txtEloKuldi.Location = new System.Drawing.Point(6, 107);
+            txtEloKuldi.Culture = new System.Globalization.CultureInfo("hu-HU");
             txtEloKuldi.Mask = "000,000,000,000,000,000";
             txtEloKuldi.Name = "txtEloKuldi";
             txtEloKuldi.PromptChar = ' ';
