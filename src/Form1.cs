@@ -44,7 +44,11 @@ namespace KuldiHTML
                 }
             }
 
-            html.AppendLine("<TR>");
+            // With no non-empty line the reward shares the opening row.
+            if (rows != 1)
+            {
+                html.AppendLine("<TR>");
+            }
             html.AppendLine("<TD><STRONG>Díj:</STRONG>" + txtDij.Text.Trim() + "</TD>");
             html.AppendLine("</TR>");
             html.Replace("@sorok@", rows.ToString());
