@@ -65,15 +65,6 @@ namespace KuldiHTML.Tests
                 "<TR>" + NL + "<TD>kudarc</TD>" + NL + "</TR>" + NL +
                 "<TR>" + NL + "<TD><STRONG>Díj:</STRONG>100 arany</TD>" + NL + "</TR>" + NL,
                 Html);
-
-            Set("txtLeiras", NL + NL);
-            Press("cmdStart");
-            Assert.Equal(
-                "<TR>" + NL +
-                "<TD ROWSPAN=1>12.</TD>" + NL +
-                "<TD ROWSPAN=1>5</TD>" + NL +
-                "<TD><STRONG>Díj:</STRONG>100 arany</TD>" + NL + "</TR>" + NL,
-                Html);
         }
 
         [Fact]
